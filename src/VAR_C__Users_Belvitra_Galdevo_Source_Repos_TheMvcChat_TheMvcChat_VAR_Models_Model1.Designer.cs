@@ -1,14 +1,282 @@
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Message_aspnet_Users", "aspnet_Users", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(TheMvcChat.Models.aspnet_Users), "Message", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Message), true)]
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Message_ChatRoom", "ChatRoom", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(TheMvcChat.Models.ChatRoom), "Message", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Message), true)]
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Profile_aspnet_Users", "aspnet_Users", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(TheMvcChat.Models.aspnet_Users), "Profile", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Profile), true)]
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Profile_ChatRoom", "ChatRoom", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TheMvcChat.Models.ChatRoom), "Profile", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Profile), true)]
+
+#endregion
+
 namespace TheMvcChat.Models {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
     
+    #region Contexts
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    public class ASPNETDBEntities : ObjectContext {
+        #region Constructors
+        
+        /// <summary>
+        /// Initializes a new ASPNETDBEntities object using the connection string found in the 'ASPNETDBEntities' section of the application configuration file.
+        /// </summary>
+        public ASPNETDBEntities() : base("name=ASPNETDBEntities", "ASPNETDBEntities") {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        
+        /// <summary>
+        /// Initializes a new ASPNETDBEntities object.
+        /// </summary>
+        public ASPNETDBEntities(string connectionString) : base(connectionString, "ASPNETDBEntities") {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        
+        /// <summary>
+        /// Initializes a new ASPNETDBEntities object.
+        /// </summary>
+        public ASPNETDBEntities(EntityConnection connection) : base(connection, "ASPNETDBEntities") {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        #endregion
+        #region ObjectSet Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<Message> Messages {
+            get {
+                if ((_Messages == null)) {
+                    _Messages = base.CreateObjectSet<Message>("Messages");
+                }
+                return _Messages;
+            }
+        }
+        private ObjectSet<Message> _Messages;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<Profile> Profiles {
+            get {
+                if ((_Profiles == null)) {
+                    _Profiles = base.CreateObjectSet<Profile>("Profiles");
+                }
+                return _Profiles;
+            }
+        }
+        private ObjectSet<Profile> _Profiles;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<sysdiagram> sysdiagrams {
+            get {
+                if ((_sysdiagrams == null)) {
+                    _sysdiagrams = base.CreateObjectSet<sysdiagram>("sysdiagrams");
+                }
+                return _sysdiagrams;
+            }
+        }
+        private ObjectSet<sysdiagram> _sysdiagrams;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<aspnet_Users> aspnet_Users {
+            get {
+                if ((_aspnet_Users == null)) {
+                    _aspnet_Users = base.CreateObjectSet<aspnet_Users>("aspnet_Users");
+                }
+                return _aspnet_Users;
+            }
+        }
+        private ObjectSet<aspnet_Users> _aspnet_Users;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<ChatRoom> ChatRooms {
+            get {
+                if ((_ChatRooms == null)) {
+                    _ChatRooms = base.CreateObjectSet<ChatRoom>("ChatRooms");
+                }
+                return _ChatRooms;
+            }
+        }
+        private ObjectSet<ChatRoom> _ChatRooms;
+        #endregion
+        #region AddTo Methods
+        
+        /// <summary>
+        /// Deprecated Method for adding a new object to the Messages EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddToMessages(Message message) {
+            base.AddObject("Messages", message);
+        }
+        
+        /// <summary>
+        /// Deprecated Method for adding a new object to the Profiles EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddToProfiles(Profile profile) {
+            base.AddObject("Profiles", profile);
+        }
+        
+        /// <summary>
+        /// Deprecated Method for adding a new object to the sysdiagrams EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddTosysdiagrams(sysdiagram sysdiagram) {
+            base.AddObject("sysdiagrams", sysdiagram);
+        }
+        
+        /// <summary>
+        /// Deprecated Method for adding a new object to the aspnet_Users EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddToaspnet_Users(aspnet_Users aspnet_Users) {
+            base.AddObject("aspnet_Users", aspnet_Users);
+        }
+        
+        /// <summary>
+        /// Deprecated Method for adding a new object to the ChatRooms EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddToChatRooms(ChatRoom chatRoom) {
+            base.AddObject("ChatRooms", chatRoom);
+        }
+        #endregion
+    }
+    #endregion
+    
     #region Entities
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel", Name="aspnet_Users")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class aspnet_Users : EntityObject {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new aspnet_Users object.
+        /// </summary>
+        /// <param name="userId">Initial value of the UserId property.</param>
+        /// <param name="userName">Initial value of the UserName property.</param>
+        public static aspnet_Users Createaspnet_Users(global::System.Guid userId, global::System.String userName) {
+            aspnet_Users aspnet_Users = new aspnet_Users();
+            aspnet_Users.UserId = userId;
+            aspnet_Users.UserName = userName;
+            return aspnet_Users;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Guid UserId {
+            get {
+                return _UserId;
+            }
+            set {
+                if (_UserId != value) {
+                    ReportPropertyChanging("UserId");
+                    _UserId = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("UserId");
+                }
+            }
+        }
+        private global::System.Guid _UserId;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String UserName {
+            get {
+                return _UserName;
+            }
+            set {
+                ReportPropertyChanging("UserName");
+                _UserName = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("UserName");
+            }
+        }
+        private global::System.String _UserName;
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="ASPNETDBModel", Name="ChatRoom")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class ChatRoom : EntityObject {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new ChatRoom object.
+        /// </summary>
+        /// <param name="chatRoomId">Initial value of the ChatRoomId property.</param>
+        /// <param name="name">Initial value of the Name property.</param>
+        public static ChatRoom CreateChatRoom(global::System.Guid chatRoomId, global::System.String name) {
+            ChatRoom chatRoom = new ChatRoom();
+            chatRoom.ChatRoomId = chatRoomId;
+            chatRoom.Name = name;
+            return chatRoom;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Guid ChatRoomId {
+            get {
+                return _ChatRoomId;
+            }
+            set {
+                if (_ChatRoomId != value) {
+                    ReportPropertyChanging("ChatRoomId");
+                    _ChatRoomId = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ChatRoomId");
+                }
+            }
+        }
+        private global::System.Guid _ChatRoomId;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Name {
+            get {
+                return _Name;
+            }
+            set {
+                ReportPropertyChanging("Name");
+                _Name = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Name");
+            }
+        }
+        private global::System.String _Name;
+        #endregion
+    }
     
     /// <summary>
     /// No Metadata Documentation available.
