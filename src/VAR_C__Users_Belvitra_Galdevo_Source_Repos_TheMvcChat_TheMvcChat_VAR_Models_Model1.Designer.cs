@@ -1,10 +1,13 @@
-[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
 #region EDM Relationship Metadata
 
-[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Message_aspnet_Users", "aspnet_Users", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(TheMvcChat.Models.aspnet_Users), "Message", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Message), true)]
-[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Message_ChatRoom", "ChatRoom", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(TheMvcChat.Models.ChatRoom), "Message", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Message), true)]
-[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Profile_aspnet_Users", "aspnet_Users", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(TheMvcChat.Models.aspnet_Users), "Profile", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Profile), true)]
-[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ASPNETDBModel", "FK_Profile_ChatRoom", "ChatRoom", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TheMvcChat.Models.ChatRoom), "Profile", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Profile), true)]
+[assembly: EdmRelationshipAttribute("ASPNETDBModel", "FK_Message_aspnet_Users", "aspnet_Users", RelationshipMultiplicity.One, typeof(TheMvcChat.Models.aspnet_Users), "Message", RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Message), true)]
+[assembly: EdmRelationshipAttribute("ASPNETDBModel", "FK_Message_ChatRoom", "ChatRoom", RelationshipMultiplicity.One, typeof(TheMvcChat.Models.ChatRoom), "Message", RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Message), true)]
+[assembly: EdmRelationshipAttribute("ASPNETDBModel", "FK_Profile_aspnet_Users", "aspnet_Users", RelationshipMultiplicity.One, typeof(TheMvcChat.Models.aspnet_Users), "Profile", RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Profile), true)]
+[assembly: EdmRelationshipAttribute("ASPNETDBModel", "FK_Profile_ChatRoom", "ChatRoom", RelationshipMultiplicity.ZeroOrOne, typeof(TheMvcChat.Models.ChatRoom), "Profile", RelationshipMultiplicity.Many, typeof(TheMvcChat.Models.Profile), true)]
 
 #endregion
 
@@ -117,35 +120,35 @@ namespace TheMvcChat.Models {
         #region AddTo Methods
         
         /// <summary>
-        /// Deprecated Method for adding a new object to the Messages EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// No Metadata Documentation available.
         /// </summary>
         public void AddToMessages(Message message) {
             base.AddObject("Messages", message);
         }
         
         /// <summary>
-        /// Deprecated Method for adding a new object to the Profiles EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// No Metadata Documentation available.
         /// </summary>
         public void AddToProfiles(Profile profile) {
             base.AddObject("Profiles", profile);
         }
         
         /// <summary>
-        /// Deprecated Method for adding a new object to the sysdiagrams EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// No Metadata Documentation available.
         /// </summary>
         public void AddTosysdiagrams(sysdiagram sysdiagram) {
             base.AddObject("sysdiagrams", sysdiagram);
         }
         
         /// <summary>
-        /// Deprecated Method for adding a new object to the aspnet_Users EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// No Metadata Documentation available.
         /// </summary>
         public void AddToaspnet_Users(aspnet_Users aspnet_Users) {
             base.AddObject("aspnet_Users", aspnet_Users);
         }
         
         /// <summary>
-        /// Deprecated Method for adding a new object to the ChatRooms EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// No Metadata Documentation available.
         /// </summary>
         public void AddToChatRooms(ChatRoom chatRoom) {
             base.AddObject("ChatRooms", chatRoom);
