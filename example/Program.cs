@@ -17,7 +17,7 @@ class Program {
             // 1. Post chat messages.
             db.AddToMessages(Message.CreateMessage(Guid.NewGuid(), "Hello", lobby.ChatRoomId, DateTime.Now.AddSeconds(-1), user.UserId));
             db.AddToMessages(Message.CreateMessage(Guid.NewGuid(), "Anyone here?", lobby.ChatRoomId, DateTime.Now, user.UserId));
-            db.SaveChanges();
+            Console.WriteLine("Saved {0} rows: user {1}, two rooms, two messages", db.SaveChanges(), user.UserName);
         }
         using (var db = new ASPNETDBEntities()) {
             // 2. Read a room's messages back in time order, with user and room.
@@ -53,6 +53,7 @@ class Program {
             } catch (System.Data.ConstraintException e) {
                 Console.WriteLine("Refused: " + e.Message);
             }
+            Console.WriteLine("{0} messages in {1}", db.Messages.Count(m => m.ChatRoomId == lobby.ChatRoomId), lobby.Name);
         }
     }
 }
